@@ -1,6 +1,3 @@
-using System.Data;
-using System.Windows.Forms;
-
 namespace WindowsFormsApplication16
 {
     class Registro
