@@ -15,7 +15,7 @@ namespace WindowsFormsApplication16
             Microsoft.Win32.RegistryKey theKey =
             Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\VB and VBA Program Settings\" + appName + @"\" + section);
             string sRet = sDefault;
-            if (!(theKey == null))
+            if (theKey != null)
             {
                 sRet = (string)theKey.GetValue(key, sDefault);
             }
